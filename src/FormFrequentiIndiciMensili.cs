@@ -189,9 +189,9 @@ namespace IlDeterminatoPlus
             {
 				if(checkBoxConsideraUltimi.Checked == true )
 				{
-					// This runs only before each draw and compares against draw-wheel cases, not
-					// draws.
-					if(_statisticaMetodo.indiciEstrazioniConsiderate.Count == (int)numericUpDownUltimiCasi.Value)
+					// This runs only before each draw and counts draw-wheel cases, not draws. The
+					// count grows by one per wheel drawn, so it can step past N: >= stops it there.
+					if(_statisticaMetodo.indiciEstrazioniConsiderate.Count >= (int)numericUpDownUltimiCasi.Value)
 						return;
 				}
 				

@@ -136,7 +136,7 @@ namespace IlDeterminatoPlus
             }
 
             _esameStatistico.tipoSortite.Clear();
-            _esameStatistico.tipoSortite.Add(TipoSortita.Estratto);
+            _esameStatistico.tipoSortite.Add(TipoSortita.SORTITA_ESTRATTO);
         }
 
         private void ParametriToForm()
