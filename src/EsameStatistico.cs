@@ -89,11 +89,11 @@ namespace IlDeterminatoPlus
                 }
             else
                 {
-                // Builds every group of 1 to 5 numbers from numeriSelezionati; if tipoSortite
-                // lacks SORTITA_ESTRATTO, combinazioni stays empty.
+                // Builds the groups of k numbers from numeriSelezionati for each win kind in
+                // tipoSortite, k being its value: 1 for SORTITA_ESTRATTO to 5 for SORTITA_CINQUINA.
                 for (int k = 1; k <= 5; k++)
                     {
-                    if (tipoSortite.Contains(TipoSortita.SORTITA_ESTRATTO))
+                    if (tipoSortite.Contains((TipoSortita)k))
                         {
 
                         List<Numeri> ambate= utility.GetCombinazioniInt(numeriSelezionati, k, new FiltroSistema());

@@ -314,6 +314,9 @@ namespace IlDeterminatoPlus
                 dgw.Sort(dgw.Columns[1], System.ComponentModel.ListSortDirection.Descending);
             }
             // Preselecting the top row shows the detail of the most frequent number in position 1.
+            // With no case, as with no wheel checked, the grid is empty and there is none.
+            if (dataGridViewPosizione_1.Rows.Count == 0)
+                return;
             dataGridViewPosizione_1.Rows[0].Selected = true;
             MostraDettaglio(dataGridViewPosizione_1);
         }
@@ -379,6 +382,7 @@ namespace IlDeterminatoPlus
 				
 				List<int> esitiNonContemplati = new List<int>();
 				esitiNonContemplati.AddRange( _statisticaMetodo.indiciEstrazioniConsiderate );
+				HashSet<KeyValuePair<int, int>> casiCoperti = new HashSet<KeyValuePair<int, int>>();
 				int numIndiciTrovati = 0;
 				// Numbers are picked in order of total hits, not of newly covered cases. The loop
 				// ends when every case is covered or the target is reached. A target of 0 still
@@ -393,10 +397,10 @@ namespace IlDeterminatoPlus
                     //ora segno tutti gli eventuali che si trovano essere gia coperti
                     foreach (var s in lstPerPosizione[0].Value.sortite)
                     {
-                        // Remove returns true only while an occurrence is still in the list, so a
-                        // case already covered by an earlier number is not counted again. Each
-                        // call drops one occurrence only.
-                        if(esitiNonContemplati.Remove(s.IdxEstrazioneRiferimento))
+                        // A case is a reference draw on one wheel, and the list holds each draw
+                        // once per wheel. A case already covered, by this or an earlier number, is
+                        // not counted again; a new one drops one occurrence of its draw.
+                        if(casiCoperti.Add(new KeyValuePair<int, int>(s.IdxEstrazioneRiferimento, s.IdxRuota)) && esitiNonContemplati.Remove(s.IdxEstrazioneRiferimento))
 						{
 							numIndiciTrovati++;
 						}

@@ -309,9 +309,10 @@ namespace IlDeterminatoPlus
                                 s1.IdxRuota = r.Indice;
                                 s1.Data = rf.DataEstrazione;
                                 // Statistiche links each hit back to its spy occurrence by this
-                                // date alone, not by wheel. Spy occurrences on several wheels in
-                                // the same draw therefore all collect each other's hits.
+                                // date and the spy's wheel, so spy occurrences on several wheels
+                                // in the same draw each keep their own hits.
                                 s1.DataRiferimento = s.Data;
+                                s1.IdxRuotaRiferimento = s.IdxRuota;
                                 s1.Numeri = new Numeri(rf.Numeri.Elementi);
                                 s1.Posizioni.Add(posAmb);
                                 esito.sortite.Add(s1);
@@ -404,7 +405,7 @@ namespace IlDeterminatoPlus
                 {
                     foreach (Sortita e in kvp.Value.sortite)
                     {
-                        if (e.DataRiferimento == s.Data)
+                        if (e.DataRiferimento == s.Data && e.IdxRuotaRiferimento == s.IdxRuota)
                         {
                             // One line per hit: number, wheel short name, date, draws after the
                             // spy with "C", and 1-based position with "P". For example, spy at
@@ -446,13 +447,12 @@ namespace IlDeterminatoPlus
                     }
                 }
 
-                // A case with any hit is positive. A missed case whose window runs past idxEnd
-                // marks the forecast as still in play. previsioneInCorso only ever becomes 1, so
-                // at most one case is subtracted as in play.
+                // A case with any hit is positive. Each missed case whose window runs past idxEnd
+                // counts as still in play.
                 if (uscito)
                     _statisticaMetodo.casiPositivi++;
                 else if (s.IdxEstrazione + _configMetodo.numColpi > _configMetodo.idxEnd)
-                    _statisticaMetodo.previsioneInCorso = 1;
+                    _statisticaMetodo.previsioneInCorso++;
 
                 // One row is added per spy occurrence, with an empty outcome when nothing hit.
                 dataGridView1.Rows.Add(s.Data.ToShortDateString(), Consts.DictRuote[s.IdxRuota].DescrizioneCorta + " (" + _configMetodo.numeriSpia.Key +")", esitoAmb);

@@ -178,7 +178,7 @@ namespace IlDeterminatoPlus
             checkBoxGiorno_7.Checked = _esameStatistico.giorniAmmessi.Contains(DayOfWeek.Sunday);
 
             // Only ricerca90Numeri decides which radio button is set; ricercaSelezione is not read
-            // here.
+            // here. A stored selection goes back into the ten boxes, empty slots as 0.
             if (_esameStatistico.ricerca90Numeri)
             {
                 radioButtonNumeri90.Checked = true;
@@ -188,6 +188,11 @@ namespace IlDeterminatoPlus
             {
                 radioButtonNumeri90.Checked = false;
                 radioButtonNumeriSelezionati.Checked = true;
+                for (int i = 1; i <= 10; i++)
+                {
+                    NumericUpDown nud = (NumericUpDown)this.Controls.Find("numericUpDownSel_" + i, true)[0];
+                    nud.Value = i <= _esameStatistico.numeriSelezionati.Elementi.Count ? _esameStatistico.numeriSelezionati.Elementi[i - 1] : 0;
+                }
             }
 
         }

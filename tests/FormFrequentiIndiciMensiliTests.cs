@@ -18,30 +18,34 @@ namespace IlDeterminatoPlus.Tests
             return form;
         }
 
-        [Fact]
-        public void Elabora_FrequentiPerPosizioneECoperturaSuBari()
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void Elabora_FrequentiPerPosizioneECoperturaSuBariECagliari(int numeroRuote)
         {
             const int colpi = 5;
             int ultima = Archivio.Date.Count - 1;
-            using (FormFrequentiIndiciMensili form = Elabora())
+            string[] ruote = new[] { "BA", "CA" }.Take(numeroRuote).ToArray();
+            using (FormFrequentiIndiciMensili form = Elabora(Enumerable.Range(1, numeroRuote - 1).ToArray()))
             {
                 Assert.Single(Archivio.ChiudendoFinestre(() => Archivio.Clicca(form, "toolStrip1", "toolStripButton1")));
 
-                Assert.Equal(Archivio.Date.Count.ToString(), Archivio.Trova<Label>(form, "labelCicliDaCoprire").Text);
-                int daCoprire = Archivio.Date.Count * 80 / 100;
+                Assert.Equal((Archivio.Date.Count * numeroRuote).ToString(), Archivio.Trova<Label>(form, "labelCicliDaCoprire").Text);
+                int daCoprire = Archivio.Date.Count * numeroRuote * 80 / 100;
                 Assert.Equal(daCoprire.ToString(), Archivio.Trova<Label>(form, "labelCopertura").Text);
                 for (int p = 1; p <= 5; p++)
                 {
-                    //  numero -> estrazioni di riferimento dopo le quali esce in posizione p entro i colpi
-                    Dictionary<int, List<int>> casi = new Dictionary<int, List<int>>();
-                    for (int i = 0; i <= ultima; i++)
-                        for (int j = i; j < i + colpi && j <= ultima; j++)
-                        {
-                            int numero = Archivio.Numeri("BA", j)[p - 1];
-                            if (!casi.ContainsKey(numero))
-                                casi[numero] = new List<int>();
-                            casi[numero].Add(i);
-                        }
+                    //  numero -> casi (estrazione di riferimento, ruota) dopo i quali esce in posizione p entro i colpi
+                    Dictionary<int, List<string>> casi = new Dictionary<int, List<string>>();
+                    foreach (string ruota in ruote)
+                        for (int i = 0; i <= ultima; i++)
+                            for (int j = i; j < i + colpi && j <= ultima; j++)
+                            {
+                                int numero = Archivio.Numeri(ruota, j)[p - 1];
+                                if (!casi.ContainsKey(numero))
+                                    casi[numero] = new List<string>();
+                                casi[numero].Add(i + ruota);
+                            }
 
                     DataGridView dgv = Archivio.Trova<DataGridView>(form, "dataGridViewPosizione_" + p);
                     Assert.Equal(casi.OrderBy(c => c.Key).Select(c => c.Key + ":" + c.Value.Count),
@@ -70,6 +74,19 @@ namespace IlDeterminatoPlus.Tests
 
                 //  le ultime due estrazioni, su Bari e Cagliari
                 Assert.Equal("4", Archivio.Trova<Label>(form, "labelCicliDaCoprire").Text);
+            }
+        }
+
+        [Fact]
+        public void Elabora_SenzaRuoteNonHaCasi()
+        {
+            using (FormFrequentiIndiciMensili form = Elabora())
+            {
+                Archivio.Trova<CheckedListBox>(form, "checkedListBoxRuoteRicerca").SetItemChecked(0, false);
+                Archivio.ChiudendoFinestre(() => Archivio.Clicca(form, "toolStrip1", "toolStripButton1"));
+
+                Assert.Equal("0", Archivio.Trova<Label>(form, "labelCicliDaCoprire").Text);
+                Assert.Equal(0, Archivio.Trova<DataGridView>(form, "dataGridViewPosizione_1").Rows.Count);
             }
         }
     }

@@ -29,7 +29,7 @@ namespace IlDeterminatoPlus.Tests
                 int ambata = int.Parse(Archivio.Trova<ListView>(form, "listViewAmbateCapogioco").Items[0].Text);
                 Assert.Equal(volte.Values.Max(), volte[ambata]);
                 List<int> uscite = casi.Select(c => Enumerable.Range(c + 1, colpi).Count(i => i <= ultima && Archivio.Numeri("BA", i)[0] == ambata)).ToList();
-                int inGioco = casi.Where((c, k) => uscite[k] == 0 && c + colpi > ultima).Any() ? 1 : 0;
+                int inGioco = casi.Where((c, k) => uscite[k] == 0 && c + colpi > ultima).Count();
 
                 Assert.Equal(casi.Count.ToString(), Archivio.Trova<Label>(form, "labelTotUsciteSpia").Text);
                 Assert.Equal(casi.Count.ToString(), Archivio.Trova<Label>(form, "labelCasiGiocabili").Text);
@@ -41,6 +41,33 @@ namespace IlDeterminatoPlus.Tests
                 DataGridView righe = Archivio.Trova<DataGridView>(form, "dataGridView1");
                 Assert.Equal(casi.Select(c => Archivio.Date[c].ToShortDateString()),
                     righe.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value.ToString()));
+            }
+        }
+
+        [Fact]
+        public void Elabora_SpiaSuDueRuoteNellaStessaEstrazioneHaUsciteSoloSue()
+        {
+            Archivio.Carica();
+            int ultima = Archivio.Date.Count - 1;
+            string[] ruote = { "BA", "CA" };
+            //  una spia uscita due volte su Bari e Cagliari insieme
+            int spia = Enumerable.Range(1, 90).First(n => Enumerable.Range(0, ultima + 1).Count(i => ruote.All(r => Archivio.Numeri(r, i).Contains(n))) >= 2);
+            //  un caso per ruota su cui esce la spia
+            List<int> casi = Enumerable.Range(0, ultima + 1).SelectMany(i => ruote.Where(r => Archivio.Numeri(r, i).Contains(spia)).Select(r => i)).ToList();
+            const int colpi = 5;
+
+            using (FormSpia form = new FormSpia())
+            {
+                form.Show();
+                Archivio.Trova<NumericUpDown>(form, "numericUpDownSpia").Value = spia;
+                Archivio.Trova<CheckedListBox>(form, "checkedListBoxRuoteRicerca").SetItemChecked(1, true);
+                Archivio.ChiudendoFinestre(() => Archivio.Clicca(form, "toolStrip1", "toolStripButton1"));
+
+                int ambata = int.Parse(Archivio.Trova<ListView>(form, "listViewAmbateCapogioco").Items[0].Text);
+                List<int> uscite = casi.Select(c => Enumerable.Range(c + 1, colpi).Count(i => i <= ultima && Archivio.Numeri("BA", i)[0] == ambata)).ToList();
+                Assert.Equal(uscite.Sum().ToString(), Archivio.Trova<Label>(form, "labelUsciteAmbate").Text);
+                Assert.Equal(uscite, Archivio.Trova<DataGridView>(form, "dataGridView1").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                    .Select(r => r.Cells[2].Value.ToString().Count(c => c == '\n')));
             }
         }
     }

@@ -97,5 +97,23 @@ namespace IlDeterminatoPlus.Tests
                 Verifica(form, "radioButtonRitSto", 2, filtro);
             }
         }
+
+        [Fact]
+        public void GeneraCombinazioni_GruppiDeiSoliTipiDiSortitaScelti()
+        {
+            EsameStatistico esame = new EsameStatistico(0, 0);
+            esame.ricerca90Numeri = false;
+            esame.numeriSelezionati.Elementi.AddRange(new[] { 5, 17, 42 });
+            esame.tipoSortite.Clear();
+            esame.tipoSortite.Add(LottoLibraryDL.TipoSortita.SORTITA_AMBO);
+            esame.tipoSortite.Add(LottoLibraryDL.TipoSortita.SORTITA_TERNO);
+            esame.GeneraCombinazioni();
+            Assert.Equal(new[] { "5.17", "5.42", "17.42", "5.17.42" }, esame.combinazioni.Select(c => c.Key));
+
+            esame.tipoSortite.Clear();
+            esame.tipoSortite.Add(LottoLibraryDL.TipoSortita.SORTITA_ESTRATTO);
+            esame.GeneraCombinazioni();
+            Assert.Equal(new[] { "5", "17", "42" }, esame.combinazioni.Select(c => c.Key));
+        }
     }
 }

@@ -12,6 +12,7 @@ namespace LottoLibraryDL
         public DateTime DataRiferimento;
         public int IdxEstrazione;
         public int IdxEstrazioneRiferimento;
+        public int IdxRuotaRiferimento;
         public int IdxRuota;
         public int Colpi;
         public int Posizione;
