@@ -259,13 +259,13 @@ namespace IlDeterminatoPlus
                 // Occurrences were collected in ascending draw order, so removing from the front
                 // keeps the most recent ones. For example, 12 occurrences with 5 selected leaves
                 // the last 5.
-                while ((decimal)_configMetodo.usciteNumerospia.Count > numericUpDownUltimiCasi.Value && _configMetodo.usciteNumerospia.Count > 0)
+                while (_configMetodo.usciteNumerospia.Count > numericUpDownUltimiCasi.Value && _configMetodo.usciteNumerospia.Count > 0)
                     _configMetodo.usciteNumerospia.RemoveAt(0);
             }
 
 
-            int podoioIdx = int.MaxValue;
-            int podoFin = int.MinValue;
+            int idxPrimoColpo = int.MaxValue;
+            int idxUltimoColpo = int.MinValue;
 
             //  ------------   Recupero ambate e mi salvo l'esito ---------------------
             foreach (Sortita s in _configMetodo.usciteNumerospia)
@@ -276,10 +276,10 @@ namespace IlDeterminatoPlus
                 // add the same play draw once per spy occurrence.
                 for (int i = s.IdxEstrazione + 1; i <= s.IdxEstrazione + _configMetodo.numColpi; i++)
                 {
-                    if (i < podoioIdx)
-                        podoioIdx = i;
-                    if (i > podoFin)
-                        podoFin = i;
+                    if (i < idxPrimoColpo)
+                        idxPrimoColpo = i;
+                    if (i > idxUltimoColpo)
+                        idxUltimoColpo = i;
                         foreach (Ruota r in _configMetodo.ruoteGioco)
                     {
 
@@ -333,7 +333,7 @@ namespace IlDeterminatoPlus
                 return -pair1.Value.sortite.Count.CompareTo(pair2.Value.sortite.Count);
             });
             // Keep only the first N numbers, where N is numericUpDownAmbate (1..5).
-            while ((decimal)_statisticaMetodo.ambate.Count > numericUpDownAmbate.Value)
+            while (_statisticaMetodo.ambate.Count > numericUpDownAmbate.Value)
                 _statisticaMetodo.ambate.RemoveAt(_statisticaMetodo.ambate.Count - 1);
 
             //  ------------    Visualizzo ambate da giocare -------------
@@ -350,9 +350,6 @@ namespace IlDeterminatoPlus
         /// </summary>
         private void VisualizzaAmbate()
         {
-            int idxStart = uC_SelezionaEstrazioneDal.IdxEstrazione;
-            int idxEnd = uC_SelezionaEstrazioneAl.IdxEstrazione;
-
             listViewAmbateCapogioco.Items.Clear();
             listViewAmbateCapogioco.BeginUpdate();
             foreach (KeyValuePair<int, EsitoNumero> item in _statisticaMetodo.ambate)
@@ -383,7 +380,7 @@ namespace IlDeterminatoPlus
             dataGridView1.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
 
             // Per winning number, the count of hits at each of the five positions.
-            Dictionary<int, Posizioni> Posizioni = new Dictionary<int, Posizioni>();
+            Dictionary<int, Posizioni> posizioniPerNumero = new Dictionary<int, Posizioni>();
 
             listViewMiglioriPosizioni.Items.Clear();
             listViewMiglioriPosizioni.BeginUpdate();
@@ -397,7 +394,7 @@ namespace IlDeterminatoPlus
                 //  scorro gli ambi con l'esito degli stessi
 
                 bool uscito = false;
-                Sortita Sortita = null;
+                Sortita sortita = null;
                 int ambata = 0;
                 string esitoAmb = "";
 
@@ -417,9 +414,9 @@ namespace IlDeterminatoPlus
                             usciteP[e.Posizioni[0]]++;
 
                             ambata = kvp.Key;
-                            Sortita = e;
+                            sortita = e;
 
-                            if (Sortita != null)
+                            if (sortita != null)
                             {
                                 // Every matching sortita counts, so one case hit in several draws
                                 // or on several wheels adds more than once.
@@ -428,11 +425,11 @@ namespace IlDeterminatoPlus
                             }
 
                             Posizioni p = null;
-                            Posizioni.TryGetValue(kvp.Key, out p);
+                            posizioniPerNumero.TryGetValue(kvp.Key, out p);
                             if(p == null)
                             {
                                 p = new Posizioni();
-                                Posizioni.Add(kvp.Key, p);
+                                posizioniPerNumero.Add(kvp.Key, p);
                             }
                             // This counts each position where the number stands in that draw. It
                             // adds at least at the position the sortita was recorded from.
@@ -459,10 +456,10 @@ namespace IlDeterminatoPlus
             }
 
             // Only numbers that hit at least once get a row. The row order follows the dictionary.
-            foreach(int pos in Posizioni.Keys)
+            foreach(int pos in posizioniPerNumero.Keys)
             {
                 Posizioni p = null;
-                Posizioni.TryGetValue(pos, out p);
+                posizioniPerNumero.TryGetValue(pos, out p);
                 ListViewItem lvi = new ListViewItem();
                 lvi.Text = pos.ToString();
                 lvi.SubItems.Add(p.posizioni[0].ToString());
