@@ -777,7 +777,7 @@ namespace IlDeterminatoPlus
             comboBoxRuote.Name = "comboBoxRuote";
             comboBoxRuote.Size = new Size(121, 21);
             comboBoxRuote.TabIndex = 103;
-            comboBoxRuote.SelectedIndexChanged += comboBox1_SelectedIndexChanged;
+            comboBoxRuote.SelectedIndexChanged += comboBoxRuote_SelectedIndexChanged;
             // 
             // label4
             // 

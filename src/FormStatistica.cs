@@ -19,7 +19,7 @@ namespace IlDeterminatoPlus
 
         /// <summary>
         /// This must exist before PrepareForm runs, because selecting the first wheel below already
-        /// calls comboBox1_SelectedIndexChanged, which reads _engine.Statistica.
+        /// calls comboBoxRuote_SelectedIndexChanged, which reads _engine.Statistica.
         /// </summary>
         private Engine20 _engine = new Engine20(Statiche.archivio);
 
@@ -41,8 +41,8 @@ namespace IlDeterminatoPlus
 
             foreach (Ruota r in Consts.DictRuote)
                 comboBoxRuote.Items.Add(r);
-            // This raises comboBox1_SelectedIndexChanged before any calculation has run. It relies
-            // on LeggiStatisticaRuota returning null there.
+            // This raises comboBoxRuote_SelectedIndexChanged before any calculation has run. It
+            // relies on LeggiStatisticaRuota returning null there.
             comboBoxRuote.SelectedIndex = 0;
 
             for (int i = 1; i <= 5; i++)
@@ -234,7 +234,7 @@ namespace IlDeterminatoPlus
                 _engine.CalcolaStatisticheExt(_esameStatistico.idxStart, _esameStatistico.idxEnd, _esameStatistico.ruoteCalcolo,
                     _esameStatistico.indiceMensiliAmmessi, _esameStatistico.giorniAmmessi, _esameStatistico.combinazioni);
                 // The five grids are redrawn for whichever wheel is currently chosen in the combo.
-                comboBox1_SelectedIndexChanged(sender, e);
+                comboBoxRuote_SelectedIndexChanged(sender, e);
             }
             catch (Exception ex)
             {
@@ -248,14 +248,13 @@ namespace IlDeterminatoPlus
 
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxRuote_SelectedIndexChanged(object sender, EventArgs e)
         {
             Ruota r = (Ruota) comboBoxRuote.SelectedItem;
             StatisticaRuota sr = _engine.Statistica.LeggiStatisticaRuota(r);
             if (sr == null)
                 return;
             
-            Dictionary<int, StatisticaPosizione> statistichePosizioni = sr.statisticaPosizioni;
             foreach( int posizione in sr.statisticaPosizioni.Keys)
             { 
                 StatisticaPosizione sp;
@@ -272,7 +271,7 @@ namespace IlDeterminatoPlus
                         ritardo = sp.ritardoNumeroPerPosizione[num].ToString();
                     else if (radioButtonRitSto.Checked)
                         ritardo = sp.ritardoStoricoNumeroPerPosizione[num].ToString();
-                    int nRow = dgv.Rows.Add(num.ToString(), ritardo);
+                    dgv.Rows.Add(num.ToString(), ritardo);
                 }
                 // This goes through the SortCompare handler, so values order as integers: 10 comes
                 // above 9, where a text comparison would put "9" first.
