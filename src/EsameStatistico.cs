@@ -61,7 +61,7 @@ namespace IlDeterminatoPlus
             ricerca90Numeri = true;
             ricercaSelezione = false;
             combinazioni.Clear();
-            for (int i = 1; i <= 90; i++)
+            for (int i = 1; i <= Consts.MAX_NUMERI; i++)
                 combinazioni.Add(new Numeri(i.ToString()));
 
 
@@ -84,7 +84,7 @@ namespace IlDeterminatoPlus
             // numeriSelezionati is ignored.
             if (ricerca90Numeri)
                 {
-                for (int i = 1; i <= 90; i++)
+                for (int i = 1; i <= Consts.MAX_NUMERI; i++)
                     combinazioni.Add(new Numeri(i.ToString()));
                 }
             else

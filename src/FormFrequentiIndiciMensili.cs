@@ -84,7 +84,7 @@ namespace IlDeterminatoPlus
             numericUpDownColpi.Maximum = 15;
             numericUpDownColpi.Value = 5;
 
-            for (int p = 1; p <= 5; p++)
+            for (int p = 1; p <= Consts.MAX_NUMERI_RUOTA; p++)
             {
                 // Grids are found by designer name with a 1..5 suffix, so renaming one makes Find
                 // return an empty array. The Tag holds the position shown in the detail label.
@@ -130,7 +130,7 @@ namespace IlDeterminatoPlus
                 Cursor.Current = Cursors.WaitCursor;
                 this.Enabled = false;
 
-                for (int p = 1; p <= 5; p++)
+                for (int p = 1; p <= Consts.MAX_NUMERI_RUOTA; p++)
                 {
                     DataGridView dgw = (DataGridView)groupBoxRisultati.Controls.Find("dataGridViewPosizione_" + p.ToString(), true)[0];
                     dgw.Rows.Clear();
@@ -293,7 +293,7 @@ namespace IlDeterminatoPlus
 
         private void VisualizzaRisultati()
         {
-            for (int p = 1; p <= 5; p++)
+            for (int p = 1; p <= Consts.MAX_NUMERI_RUOTA; p++)
             {
                 Dictionary<int, EsitoNumero> dicEsito = null;
                 _statisticaMetodo.ambatePerPosizione.TryGetValue(p, out dicEsito);
@@ -360,7 +360,7 @@ namespace IlDeterminatoPlus
             _statisticaMetodo.indiciDaCoprire = _statisticaMetodo.indiciEstrazioniConsiderate.Count * (int)numericUpDownPerCopertura.Value / 100;
             labelCopertura.Text = _statisticaMetodo.indiciDaCoprire.ToString();
 
-            for (int p = 1; p <= 5; p++)
+            for (int p = 1; p <= Consts.MAX_NUMERI_RUOTA; p++)
             {
                 List<KeyValuePair<int, EsitoNumero>> copertura = new List<KeyValuePair<int, EsitoNumero>>();
                 copertureConSingoli.Add(p, copertura);
@@ -430,7 +430,7 @@ namespace IlDeterminatoPlus
 
             //Ora faccio il riassunto
             dataGridViewRiassCop.Rows.Clear();
-            for (int p = 1; p <= 5; p++)
+            for (int p = 1; p <= Consts.MAX_NUMERI_RUOTA; p++)
             {
                 dataGridViewRiassCop.Rows.Add(p.ToString(), stringa[p - 1]);
             }

@@ -387,7 +387,7 @@ namespace IlDeterminatoPlus
 
             // Playable cases are the spy occurrences left after the optional trim.
             _statisticaMetodo.previsioniGiocabili = _configMetodo.usciteNumerospia.Count;
-            int[] usciteP = new int[5] { 0, 0, 0, 0, 0 };
+            int[] usciteP = new int[Consts.MAX_NUMERI_RUOTA];
 
             foreach (var s in _configMetodo.usciteNumerospia)
             {
@@ -433,7 +433,7 @@ namespace IlDeterminatoPlus
                             }
                             // This counts each position where the number stands in that draw. It
                             // adds at least at the position the sortita was recorded from.
-                            for(int idx = 0; idx <= 4; idx++)
+                            for(int idx = 0; idx < Consts.MAX_NUMERI_RUOTA; idx++)
                             {
                                 if (e.Numeri.Elementi[idx] == kvp.Key)
                                 {
@@ -541,7 +541,7 @@ namespace IlDeterminatoPlus
         /// </summary>
         class Posizioni
         {
-            public int[] posizioni = new int[5];
+            public int[] posizioni = new int[Consts.MAX_NUMERI_RUOTA];
         }
     }
 }

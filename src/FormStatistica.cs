@@ -45,7 +45,7 @@ namespace IlDeterminatoPlus
             // relies on LeggiStatisticaRuota returning null there.
             comboBoxRuote.SelectedIndex = 0;
 
-            for (int i = 1; i <= 5; i++)
+            for (int i = 1; i <= Consts.MAX_NUMERI_RUOTA; i++)
             {
                 // Find(...)[0] throws if a grid is renamed. The names must stay
                 // dataGridViewPosizione_1 to _5.
@@ -115,7 +115,7 @@ namespace IlDeterminatoPlus
                 _esameStatistico.ricerca90Numeri = true;
                 _esameStatistico.ricercaSelezione = false;
 
-                for (int i = 1; i <= 90; i++)
+                for (int i = 1; i <= Consts.MAX_NUMERI; i++)
                     _esameStatistico.numeriSelezionati.Elementi.Add(i);
 
             }
